@@ -137,7 +137,7 @@ namespace StampCompare
 
             RGBName t;
             t.red = 159; t.green = 43; t.blue = 48;
-            t.name = "DEEP DROSE-RED"; t.hex = "#9F2B30";
+            t.name = "DEEP ROSE-RED"; t.hex = "#9F2B30";
             t.hue = 357.414f; t.saturation = 0.730f; t.value = 0.624f;
             gibbonsNames.Add(t);
 
@@ -408,7 +408,7 @@ namespace StampCompare
 
             RGBName bm;
             bm.red = 115; bm.green = 136; bm.blue = 69;
-            bm.name = "YELLOW-GREN"; bm.hex = "#738845";
+            bm.name = "YELLOW-GREEN"; bm.hex = "#738845";
             bm.hue = 78.806f; bm.saturation = 0.493f; bm.value = 0.533f;
             gibbonsNames.Add(bm);
 
@@ -546,7 +546,7 @@ namespace StampCompare
 
             RGBName cj;
             cj.red = 55; cj.green = 159; cj.blue = 155;
-            cj.name = "TORQOUISE-GREEN"; cj.hex = "#379F9B";
+            cj.name = "TURQUOISE-GREEN"; cj.hex = "#379F9B";
             cj.hue = 177.692f; cj.saturation = 0.654f; cj.value = 0.624f;
             gibbonsNames.Add(cj);
 
@@ -1189,7 +1189,7 @@ namespace StampCompare
 
             RGBName gm;
             gm.red = 166; gm.green = 161; gm.blue = 161;
-            gm.name = "BROWNISHGREY"; gm.hex = "#A6A1A1";
+            gm.name = "BROWNISH GREY"; gm.hex = "#A6A1A1";
             gm.hue = 0f; gm.saturation = 0.030f; gm.value = 0.651f;
             gibbonsNames.Add(gm);
 
