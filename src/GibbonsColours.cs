@@ -106,7 +106,7 @@ namespace StampCompare
             gibbonsNames.Add(n);
 
             RGBName o;
-            o.red = 217;  o.green = 138; o.blue = 150;
+            o.red = 217; o.green = 138; o.blue = 150;
             o.name = "ROSE-PINK"; o.hex = "#D98A96";
             o.hue = 350.886f; o.saturation = 0.364f; o.value = 0.851f;
             gibbonsNames.Add(o);
@@ -178,7 +178,7 @@ namespace StampCompare
             gibbonsNames.Add(z);
 
             RGBName aa;
-            aa.red = 194; aa.green  = 24; aa.blue = 38;
+            aa.red = 194; aa.green = 24; aa.blue = 38;
             aa.name = "SCARLET-VERMILION"; aa.hex = "#C21826";
             aa.hue = 355.059f; aa.saturation = 0.876f; aa.value = 0.761f;
             gibbonsNames.Add(aa);
@@ -222,7 +222,7 @@ namespace StampCompare
             RGBName ah;
             ah.red = 239; ah.green = 147; ah.blue = 136;
             ah.name = "SALMON-PINK"; ah.hex = "#EF9388";
-            ah.hue = 6.408f; ah.saturation = 0.431f; ah.value = 0.937f; 
+            ah.hue = 6.408f; ah.saturation = 0.431f; ah.value = 0.937f;
             gibbonsNames.Add(ah);
 
             RGBName ai;
@@ -808,7 +808,6 @@ namespace StampCompare
             ea.hue = 276.364f; ea.saturation = 0.277f; ea.value = 0.467f;
             gibbonsNames.Add(ea);
 
-
             RGBName eb;
             eb.red = 141; eb.green = 118; eb.blue = 160;
             eb.name = "BRIGHT LILAC"; eb.hex = "#8D76A0";
@@ -1192,7 +1191,6 @@ namespace StampCompare
             gm.name = "BROWNISH GREY"; gm.hex = "#A6A1A1";
             gm.hue = 0f; gm.saturation = 0.030f; gm.value = 0.651f;
             gibbonsNames.Add(gm);
-
 
             RGBName gn;
             gn.red = 154; gn.green = 170; gn.blue = 167;
